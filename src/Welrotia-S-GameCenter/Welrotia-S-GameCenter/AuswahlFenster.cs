@@ -6,7 +6,7 @@ namespace EvdeNor
 {
     public partial class AuswahlFenster : Form
     {
-		string spieleDatei = "Spiele\\spiele.txt";
+		string spieleDatei = System.IO.Path.Combine("Spiele", "spiele.txt");
 		
         public AuswahlFenster()
         {

@@ -15,7 +15,7 @@ namespace EvdeNor
 			// Struktur der Datei:
 			// Titel&&&Applet&&&Breite&&&Höhe°°°Titel&&&Applet&&&Breite&&&Höhe°°°
 			
-			string spieleDatei = "Spiele\\spiele.txt";
+			string spieleDatei = System.IO.Path.Combine("Spiele", "spiele.txt");
 			
 			if (System.IO.File.Exists(spieleDatei))
 			{
