@@ -20,7 +20,7 @@ namespace EvdeNor
 			if (System.IO.File.Exists(spieleDatei))
 			{
 				// Pfad der Applet-Dateien:
-				string appletPfad = "file:///" + Path.GetFullPath("Spiele").ToString().Replace("\\", "/");
+				string appletPfad = "file:///" + Path.GetFullPath("Spiele").Replace("\\", "/");
 				
 				// spiele.txt wird eingelesen
 				System.IO.StreamReader datei = new System.IO.StreamReader(spieleDatei, System.Text.Encoding.Default);
@@ -59,7 +59,7 @@ namespace EvdeNor
 				html.Close();
 					
 				// HTML-Datei im Browser aufrufen
-				Browser.Url = new System.Uri("file:///" + Path.GetFullPath(Path.GetTempPath() + "c-s_g-s.html").ToString().Replace("\\", "/"));
+				Browser.Url = new System.Uri("file:///" + Path.GetFullPath(Path.GetTempPath() + "c-s_g-s.html").Replace("\\", "/"));
 			}
 			else
 			{
